@@ -18,21 +18,21 @@ public class GeneratedUIPrefabCreator : IGeneratedUIPrefabCreator
 
     public GeneratedPrefabInstantiationResult CreateTrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM(UIContext context, Dictionary<string, object> data)
     {
-        TrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM GeneratedUIPrefabCreator_TrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM = new TrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM(context);
+        TrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM root = new TrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM(context);
         // Widgets must exist before ids and attributes are applied, and all three steps run before
         // binding so the data source reaches a complete tree.
-        GeneratedUIPrefabCreator_TrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM.CreateWidgets();
-        GeneratedUIPrefabCreator_TrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM.SetIds();
-        GeneratedUIPrefabCreator_TrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM.SetAttributes();
-        GeneratedPrefabInstantiationResult GeneratedUIPrefabCreator_GeneratedPrefabInstantiationResult0 = new GeneratedPrefabInstantiationResult(GeneratedUIPrefabCreator_TrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM);
+        root.CreateWidgets();
+        root.SetIds();
+        root.SetAttributes();
+        GeneratedPrefabInstantiationResult result = new GeneratedPrefabInstantiationResult(root);
         // The movie name must match the prefab name registered in
         // CollectGeneratedPrefabDefinitions.
-        GeneratedGauntletMovie GeneratedUIPrefabCreator_GeneratedGauntletMovie0 = new GeneratedGauntletMovie("TrainingFieldObjectives", GeneratedUIPrefabCreator_TrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM);
+        GeneratedGauntletMovie movie = new GeneratedGauntletMovie("TrainingFieldObjectives", root);
         // Throws KeyNotFoundException if the caller passed no "DataSource" entry, and the cast
         // below throws InvalidCastException unless the value is a TrainingFieldObjectivesVM.
-        object GeneratedUIPrefabCreator_object0 = data["DataSource"];
-        GeneratedUIPrefabCreator_TrainingFieldObjectives__StoryMode_ViewModelCollection_Missions_TrainingFieldObjectivesVM.SetDataSource((TrainingFieldObjectivesVM)GeneratedUIPrefabCreator_object0);
-        GeneratedUIPrefabCreator_GeneratedPrefabInstantiationResult0.AddData("Movie", GeneratedUIPrefabCreator_GeneratedGauntletMovie0); return GeneratedUIPrefabCreator_GeneratedPrefabInstantiationResult0;
+        root.SetDataSource((TrainingFieldObjectivesVM)data["DataSource"]);
+        result.AddData("Movie", movie);
+        return result;
     }
 
     public void CollectGeneratedPrefabDefinitions(GeneratedPrefabContext generatedPrefabContext)
